@@ -64,7 +64,7 @@ namespace ConsoleApp1
             }
 
             InorderRekurziv(csomopont.Bal);
-            Console.WriteLine($"{csomopont.Adat}, ");
+            Console.Write($"{csomopont.Adat}, ");
             InorderRekurziv(csomopont.Jobb);
         }
     }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 namespace ConsoleApp1.Tests
@@ -20,6 +22,30 @@ namespace ConsoleApp1.Tests
             Assert.Equal(8, fa.Gyoker.Jobb.Adat);
             Assert.Equal(7, fa.Gyoker.Jobb.Bal.Adat);
             Assert.Null(fa.Gyoker.Jobb.Jobb);
+        }
+
+        [Fact]
+        public void InorderBejarasPrintsAscendingValuesOnOneLine()
+        {
+            var fa = new BinarisFa();
+            foreach (var ertek in new[] { 8, 2, 5, 1, 8, 7 })
+            {
+                fa.Add(ertek);
+            }
+            var kimenet = new StringWriter();
+            var eredeti = Console.Out;
+            Console.SetOut(kimenet);
+            try
+            {
+                fa.InorderBejaras();
+            }
+            finally
+            {
+                Console.SetOut(eredeti);
+            }
+
+            string uj = Environment.NewLine;
+            Assert.Equal("Inorder bejárás:" + uj + "1, 2, 5, 7, 8, " + uj, kimenet.ToString());
         }
     }
 }

@@ -31,6 +31,7 @@ namespace ConsoleApp1.Tests
 
             Assert.Equal(new[] { "1", "2", "3", "4", "5", "2", "3", "4", "5", "A verem elemei: ",
                 "15", "14", "13", "12", "11", "Pop:", "15" }, sorok[..17]);
+            Assert.Equal("1, 2, 5, 7, 8, ", sorok[Array.IndexOf(sorok, "Inorder bejárás:") + 1]);
             Assert.Contains("a 4-es elem indexe: 6", sorok);
             Assert.Contains("A tömb buborékrendezve:" + Rendezett, sorok);
             Assert.Equal(Rendezett, sorok[Array.IndexOf(sorok, "Beszuro rendez: ") + 1]);
