@@ -45,7 +45,7 @@ namespace ConsoleApp1
             if(ReferenceEquals(value, other))
                 return true;
 
-            return value.Equals(other);
+            return value != null && value.Equals(other);
         }
 
         /// <summary>

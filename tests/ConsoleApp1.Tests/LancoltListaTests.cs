@@ -51,5 +51,17 @@ namespace ConsoleApp1.Tests
             Assert.True(lista.Contains(1));
             Assert.False(lista.Contains(9));
         }
+
+        [Fact]
+        public void RemoveAndContainsPassOverNullElement()
+        {
+            var lista = new LancoltLista<string>();
+            lista.Add(null);
+            lista.Add("b");
+
+            Assert.True(lista.Contains("b"));
+            Assert.True(lista.Remove("b"));
+            Assert.Equal(new string[] { null }, lista);
+        }
     }
 }
