@@ -94,25 +94,25 @@ namespace ConsoleApp1
         public static int Feloszt(int[] tomb, int eleje, int vege)
         {
             int pivot = tomb[vege]; 
-            // backup is where the next element <= pivot goes.
-            int backup = eleje; 
+            // hatar is where the next element <= pivot goes.
+            int hatar = eleje; 
             for (int i = eleje; i < vege; i++)
             {
                 if (tomb[i] <= pivot)
                 {
                     int t = tomb[i];
-                    tomb[i] = tomb[backup]; 
-                    tomb[backup] = t;        
-                    backup++;                
+                    tomb[i] = tomb[hatar]; 
+                    tomb[hatar] = t;        
+                    hatar++;                
                 }
             }
 
 
-            // Swaps the pivot into its final slot; despite its name, pivotIndex holds a value.
-            int pivotIndex = tomb[backup];    
-            tomb[backup] = tomb[vege];
-            tomb[vege] = pivotIndex;
-            return backup;
+            // Swaps the pivot into its final slot.
+            int csere = tomb[hatar];    
+            tomb[hatar] = tomb[vege];
+            tomb[vege] = csere;
+            return hatar;
         }
 
         static void Main(string[] args)
