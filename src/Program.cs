@@ -175,17 +175,14 @@ namespace ConsoleApp1
             Console.WriteLine($"a 4-es elem indexe: {BinarisKereses(tomb, 4)}");
 
             Console.Write("A tömb buborékrendezve:");
-            // Tomb, Tomb2 and tomb are the same array, so each later sort starts from already
-            // sorted data.
-            var Tomb = Buborekrendezes(tomb);
-            foreach (var a in Tomb)
+            // Each sort works on tomb itself, so each later sort starts from already sorted data.
+            foreach (var a in Buborekrendezes(tomb))
             {
                 Console.Write($"{a} ");
             }
-            var Tomb2 = BeszuroRendez(tomb);
             Console.WriteLine();
             Console.WriteLine("Beszuro rendez: ");
-            foreach(var a in Tomb2)
+            foreach(var a in BeszuroRendez(tomb))
             {
                 Console.Write($"{a} ");
             }
