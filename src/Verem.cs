@@ -34,7 +34,7 @@ namespace ConsoleApp1
             return value;
         }
 
-        public T Peak()
+        public T Peek()
         {
             int last = _lista.Count - 1;
             return _lista[last];

@@ -6,7 +6,7 @@ namespace ConsoleApp1.Tests
     public class VeremTests
     {
         [Fact]
-        public void PopAndPeakWorkFromTheTop()
+        public void PopAndPeekWorkFromTheTop()
         {
             var verem = new Verem<int>();
             verem.Push(1);
@@ -15,7 +15,7 @@ namespace ConsoleApp1.Tests
 
             Assert.Equal(new[] { 3, 2, 1 }, verem);
             Assert.Equal(3, verem.Pop());
-            Assert.Equal(2, verem.Peak());
+            Assert.Equal(2, verem.Peek());
             Assert.Equal(new[] { 2, 1 }, verem);
         }
 
